@@ -28,9 +28,7 @@ public class AdmobInterstitial : MonoBehaviour
 
 	public virtual void Update()
 	{
-		// The flag is checked after the plugin query, so isInterstitialLoaded is called every
-		// frame even after the ad has been shown.
-		if (jo.Call<bool>("isInterstitialLoaded") && this.bol_)
+		if (this.bol_ && jo.Call<bool>("isInterstitialLoaded"))
 		{
 			// Cleared before displaying so the interstitial is shown only once per component
 			// instance.
