@@ -1,6 +1,6 @@
 #!/bin/bash
 # Runs the example and checks that the interstitial is loaded, then shown once.
-dotnet build -v q >/dev/null || exit 1
+dotnet build -v q -nologo || exit 1
 expected='playintads(ca-app-pub-0000000000000000/0000000000)
 isInterstitialLoaded()
 displayInterstitial()'
